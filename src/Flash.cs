@@ -4,6 +4,10 @@ using UnityEngine;
 [Serializable]
 public partial class Flash : MonoBehaviour
 {
+	public bool flash;
+
+	public float alpha;
+
 	public Flash()
 	{
 		alpha = -0.2f;
