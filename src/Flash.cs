@@ -29,8 +29,7 @@ public partial class Flash : MonoBehaviour
 
 	public virtual void Update()
 	{
-		bool flag = true;
-		if (flash == flag)
+		if (flash)
 		{
 			// Once alpha leaves the 0..1 range, the step sign flips. With a step of 0.2 it moves
 			// 1.0→0.8→…→0.0→-0.2, then reverses.
