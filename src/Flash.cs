@@ -33,7 +33,7 @@ public partial class Flash : MonoBehaviour
 		{
 			// Once alpha leaves the 0..1 range, the step sign flips. With a step of 0.2 it moves
 			// 1.0→0.8→…→0.0→-0.2, then reverses.
-			if (GetComponent<SpriteRenderer>().color.a < 0 || !(GetComponent<SpriteRenderer>().color.a <= 1f))
+			if (GetComponent<SpriteRenderer>().color.a < 0 || GetComponent<SpriteRenderer>().color.a > 1f)
 			{
 				alpha = -alpha;
 			}
